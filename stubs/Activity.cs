@@ -1,0 +1,7 @@
+// Stands in for System.Activities, which does not run here.
+namespace System.Activities
+{
+   public abstract class Activity
+   {
+   }
+}
